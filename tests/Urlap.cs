@@ -1,0 +1,76 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using RandomAdatbazisGenerator;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace RandomAdatbazisGenerator.Tests
+{
+    /// <summary>
+    /// Drives Form1 as a user would: its private controls and click handlers through reflection.
+    /// A timer closes every modal message box that a handler opens and notes its text.
+    /// </summary>
+    class Urlap : IDisposable
+    {
+        const BindingFlags Rejtett = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        public readonly Form1 Form = new Form1();
+        public readonly List<string> Uzenetek = new List<string>();
+        readonly Timer idozito = new Timer { Interval = 20 };
+
+        public Urlap()
+        {
+            idozito.Tick += (s, e) => Uzenetek.AddRange(Bezaras(Form));
+            idozito.Start();
+            Form.Show();
+        }
+
+        /// <summary>
+        /// Closes every open form other than the main one and gives the texts they showed
+        /// (Mono's message box keeps its text in msgbox_text).
+        /// </summary>
+        public static List<string> Bezaras(Form fo)
+        {
+            List<string> szovegek = new List<string>();
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != fo).ToList())
+            {
+                FieldInfo mezo = f.GetType().GetField("msgbox_text", Rejtett);
+                szovegek.Add(mezo != null ? (string)mezo.GetValue(f) : f.Text);
+                f.Close();
+            }
+            return szovegek;
+        }
+
+        public T Vezerlo<T>(string nev)
+        {
+            return (T)typeof(Form1).GetField(nev, Rejtett).GetValue(Form);
+        }
+
+        /// <summary>
+        /// Names a column, chooses its type and presses "Hozzáadás"; a type's inputs are set before.
+        /// </summary>
+        public void Oszlop(string nev, string tipus)
+        {
+            Vezerlo<TextBox>("adatsorneve").Text = nev;
+            Vezerlo<RadioButton>(tipus).Checked = true;
+            Kattint("hozzaadas_Click");
+        }
+
+        public void Kattint(string kezelo)
+        {
+            typeof(Form1).GetMethod(kezelo, Rejtett).Invoke(Form, new object[] { Form, EventArgs.Empty });
+        }
+
+        public void Dispose()
+        {
+            idozito.Stop();
+            idozito.Dispose();
+            Form.Close();
+            Form.Dispose();
+        }
+    }
+}

@@ -240,7 +240,7 @@ namespace RandomAdatbazisGenerator
                 int perc;
                 // The hour comes from [szam1, szam2), with the end hour excluded.
                 int ora = rand.Next((int)szam1, (int)szam2);
-                perc = rand.Next(0, 6);
+                perc = rand.Next(0, 60);
                 return (ora.ToString() + ":" + perc.ToString()).ToString();
             }
             if (tipus == "veletlenszoang")
@@ -983,6 +983,7 @@ namespace RandomAdatbazisGenerator
                 catch
                 {
                     MessageBox.Show("Hibás adat!");
+                    adatbazisletrehozasa.Show();
                 }
 
             }
@@ -1011,14 +1012,17 @@ namespace RandomAdatbazisGenerator
         }
         #endregion
         /// <summary>
-        /// "." is the label's initial text, meaning no help message has been set yet.
+        /// "." is the label's initial text, meaning no help message has been set yet. Turning help
+        /// mode off hides the label.
         /// </summary>
         private void sugomodkibe_CheckedChanged(object sender, EventArgs e)
         {
-            if (sugoszoveg.Text != ".")
+            if (sugomodkibe.Checked && sugoszoveg.Text != ".")
             {
                 sugoszoveg.Show();
             }
+            else
+                sugoszoveg.Hide();
         }
     }
 }

@@ -8,20 +8,11 @@ namespace RandomAdatbazisGenerator.Tests
 {
     public class AdatbazisTests
     {
-        static string[] Lista(string nev)
-        {
-            return File.ReadAllLines("properties/" + nev + ".txt");
-        }
-
-        static Urlap Kitoltve(string hely)
+        static Urlap KetOszlop()
         {
             Urlap u = new Urlap();
             u.Oszlop("magyar", "hteljno");
             u.Oszlop("angol", "eteljno");
-            u.Vezerlo<TextBox>("adatbazisneve").Text = "proba";
-            u.Vezerlo<TextBox>("tagolojel").Text = ";";
-            u.Vezerlo<TextBox>("adatbazishossza").Text = "4";
-            u.Vezerlo<TextBox>("mentesihely").Text = hely;
             return u;
         }
 
@@ -30,11 +21,9 @@ namespace RandomAdatbazisGenerator.Tests
         {
             Directory.CreateDirectory("adatok");
             File.Delete("adatok/proba.txt");
-            using (Urlap u = Kitoltve("Default: ./adatok"))
+            using (Urlap u = KetOszlop())
             {
-                u.Vezerlo<CheckBox>("fejlecese").Checked = true;
-                u.Vezerlo<CheckBox>("indexeljene").Checked = true;
-                u.Kattint("adatbazisletrehozasa_Click");
+                u.Letrehozas("Default: ./adatok", 4, true, true);
 
                 string[] sorok = File.ReadAllLines("adatok/proba.txt");
                 Assert.Equal("Index;magyar;angol", sorok[0]);
@@ -44,11 +33,11 @@ namespace RandomAdatbazisGenerator.Tests
                     string[] mezok = sorok[i].Split(';');
                     Assert.Equal(i.ToString(), mezok[0]);
                     string[] magyar = mezok[1].Split(' ');
-                    Assert.Contains(magyar[0], Lista("Hvez"));
-                    Assert.Contains(magyar[1], Lista("Hnker"));
+                    Assert.Contains(magyar[0], Urlap.Lista("Hvez"));
+                    Assert.Contains(magyar[1], Urlap.Lista("Hnker"));
                     string[] angol = mezok[2].Split(' ');
-                    Assert.Contains(angol[0], Lista("Enker"));
-                    Assert.Contains(angol[1], Lista("Evez"));
+                    Assert.Contains(angol[0], Urlap.Lista("Enker"));
+                    Assert.Contains(angol[1], Urlap.Lista("Evez"));
                 }
                 Assert.Equal(new[] { "Az adatbázis létrehozása megkezdődött!", "25% kész! \n \nFolytatáshoz \"OK\"",
                     "50% kész! \n \nFolytatáshoz \"OK\"", "75% kész! \n \nFolytatáshoz \"OK\"", "Az adatbázis elkészült!" }, u.Uzenetek);
@@ -56,15 +45,16 @@ namespace RandomAdatbazisGenerator.Tests
         }
 
         [Fact]
-        public void A_location_that_does_not_exist_writes_nothing_and_says_so()
+        public void A_location_that_does_not_exist_writes_nothing_says_so_and_shows_the_button_again()
         {
             string hely = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
-            using (Urlap u = Kitoltve(hely))
+            using (Urlap u = KetOszlop())
             {
-                u.Kattint("adatbazisletrehozasa_Click");
+                u.Letrehozas(hely, 4, false, false);
 
                 Assert.False(Directory.Exists(hely));
                 Assert.Equal("Hibás adat!", u.Uzenetek.Last());
+                Assert.True(u.Vezerlo<Button>("adatbazisletrehozasa").Visible);
             }
         }
     }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Threading;
 using Xunit;
@@ -31,33 +30,28 @@ namespace RandomAdatbazisGenerator.Tests
             }
         }
 
-        static string[] Lista(params string[] nevek)
-        {
-            return nevek.SelectMany(n => File.ReadAllLines("properties/" + n + ".txt")).ToArray();
-        }
-
         [Fact]
         public void Name_and_word_types_pick_from_their_own_lists()
         {
             var sajat = new Dictionary<string, string[][]>
             {
-                { "hnoikereszt", new[] { Lista("Hnker") } },
-                { "hferfikereszt", new[] { Lista("Hfker") } },
-                { "hnoiferfikereszt", new[] { Lista("Hnker", "Hfker") } },
-                { "hvezetek", new[] { Lista("Hvez") } },
-                { "enoikereszt", new[] { Lista("Enker") } },
-                { "eferfikereszt", new[] { Lista("Efker") } },
-                { "enoiferfikereszt", new[] { Lista("Enker", "Efker") } },
-                { "evezetek", new[] { Lista("Evez") } },
-                { "hteljno", new[] { Lista("Hvez"), Lista("Hnker") } },
-                { "hteljferf", new[] { Lista("Hvez"), Lista("Hfker") } },
-                { "hteljnoferf", new[] { Lista("Hvez"), Lista("Hnker", "Hfker") } },
-                { "eteljno", new[] { Lista("Enker"), Lista("Evez") } },
-                { "eteljferf", new[] { Lista("Efker"), Lista("Evez") } },
-                { "eteljnoferf", new[] { Lista("Enker", "Efker"), Lista("Evez") } },
-                { "veletlenszoang", new[] { Lista("Eszo") } },
-                { "veletlenszomagy", new[] { Lista("Hszo") } },
-                { "veletlenszoangmagy", new[] { Lista("Hszo", "Eszo") } },
+                { "hnoikereszt", new[] { Urlap.Lista("Hnker") } },
+                { "hferfikereszt", new[] { Urlap.Lista("Hfker") } },
+                { "hnoiferfikereszt", new[] { Urlap.Lista("Hnker", "Hfker") } },
+                { "hvezetek", new[] { Urlap.Lista("Hvez") } },
+                { "enoikereszt", new[] { Urlap.Lista("Enker") } },
+                { "eferfikereszt", new[] { Urlap.Lista("Efker") } },
+                { "enoiferfikereszt", new[] { Urlap.Lista("Enker", "Efker") } },
+                { "evezetek", new[] { Urlap.Lista("Evez") } },
+                { "hteljno", new[] { Urlap.Lista("Hvez"), Urlap.Lista("Hnker") } },
+                { "hteljferf", new[] { Urlap.Lista("Hvez"), Urlap.Lista("Hfker") } },
+                { "hteljnoferf", new[] { Urlap.Lista("Hvez"), Urlap.Lista("Hnker", "Hfker") } },
+                { "eteljno", new[] { Urlap.Lista("Enker"), Urlap.Lista("Evez") } },
+                { "eteljferf", new[] { Urlap.Lista("Efker"), Urlap.Lista("Evez") } },
+                { "eteljnoferf", new[] { Urlap.Lista("Enker", "Efker"), Urlap.Lista("Evez") } },
+                { "veletlenszoang", new[] { Urlap.Lista("Eszo") } },
+                { "veletlenszomagy", new[] { Urlap.Lista("Hszo") } },
+                { "veletlenszoangmagy", new[] { Urlap.Lista("Hszo", "Eszo") } },
             };
             foreach (var tipus in sajat)
                 foreach (string ertek in Huzasok(tipus.Key, "", "", 0, 0))
@@ -78,7 +72,10 @@ namespace RandomAdatbazisGenerator.Tests
             Assert.All(Huzasok("veletlenegeszszamok", "", "", 5, 0), e => Assert.Matches("^[0-9]{5}$", e));
             Assert.All(Huzasok("veletlenbetuk", "", "", 5, 0), e => Assert.Matches("^[A-Z]{5}$", e));
             Assert.All(Huzasok("veletlenszambetu", "", "", 5, 0), e => Assert.Matches("^[A-Z0-9]{5}$", e));
-            Assert.All(Huzasok("veletlenido", "", "", 8, 10), e => Assert.InRange(int.Parse(e.Split(':')[0]), 8, 9));
+            string[][] idok = Huzasok("veletlenido", "", "", 8, 10).Select(e => e.Split(':')).ToArray();
+            Assert.All(idok, ido => Assert.InRange(int.Parse(ido[0]), 8, 9));
+            Assert.All(idok, ido => Assert.InRange(int.Parse(ido[1]), 0, 59));
+            Assert.Contains(idok, ido => int.Parse(ido[1]) > 5);
         }
     }
 }

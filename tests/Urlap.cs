@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -45,6 +46,14 @@ namespace RandomAdatbazisGenerator.Tests
             return szovegek;
         }
 
+        /// <summary>
+        /// The entries of the word lists that beolvasas() reads from ./properties.
+        /// </summary>
+        public static string[] Lista(params string[] nevek)
+        {
+            return nevek.SelectMany(n => File.ReadAllLines("properties/" + n + ".txt")).ToArray();
+        }
+
         public T Vezerlo<T>(string nev)
         {
             return (T)typeof(Form1).GetField(nev, Rejtett).GetValue(Form);
@@ -58,6 +67,21 @@ namespace RandomAdatbazisGenerator.Tests
             Vezerlo<TextBox>("adatsorneve").Text = nev;
             Vezerlo<RadioButton>(tipus).Checked = true;
             Kattint("hozzaadas_Click");
+        }
+
+        /// <summary>
+        /// Fills the database inputs, with the name "proba" and the separator ";", and presses
+        /// "Adatbázis létrehozása".
+        /// </summary>
+        public void Letrehozas(string hely, int sorok, bool fejlec, bool index)
+        {
+            Vezerlo<TextBox>("adatbazisneve").Text = "proba";
+            Vezerlo<TextBox>("tagolojel").Text = ";";
+            Vezerlo<TextBox>("adatbazishossza").Text = sorok.ToString();
+            Vezerlo<TextBox>("mentesihely").Text = hely;
+            Vezerlo<CheckBox>("fejlecese").Checked = fejlec;
+            Vezerlo<CheckBox>("indexeljene").Checked = index;
+            Kattint("adatbazisletrehozasa_Click");
         }
 
         public void Kattint(string kezelo)

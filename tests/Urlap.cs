@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using RandomAdatbazisGenerator;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -25,25 +24,23 @@ namespace RandomAdatbazisGenerator.Tests
 
         public Urlap()
         {
-            idozito.Tick += (s, e) => Uzenetek.AddRange(Bezaras(Form));
+            idozito.Tick += (s, e) => Bezaras();
             idozito.Start();
             Form.Show();
         }
 
         /// <summary>
-        /// Closes every open form other than the main one and gives the texts they showed
+        /// Closes every open form other than the main one and notes the texts they showed
         /// (Mono's message box keeps its text in msgbox_text).
         /// </summary>
-        public static List<string> Bezaras(Form fo)
+        void Bezaras()
         {
-            List<string> szovegek = new List<string>();
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != fo).ToList())
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != Form).ToList())
             {
                 FieldInfo mezo = f.GetType().GetField("msgbox_text", Rejtett);
-                szovegek.Add(mezo != null ? (string)mezo.GetValue(f) : f.Text);
+                Uzenetek.Add(mezo != null ? (string)mezo.GetValue(f) : f.Text);
                 f.Close();
             }
-            return szovegek;
         }
 
         /// <summary>

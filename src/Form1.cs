@@ -882,6 +882,7 @@ namespace RandomAdatbazisGenerator
         {
             if (E.Count > 0 && adatbazisneve.Text != "" && tagolojel.Text != "" && adatbazishossza.Text != "" && mentesihely.Text != "")
             {
+                StreamWriter ts = null;
                 try
                 {
                     MessageBox.Show("Az adatbázis létrehozása megkezdődött!");
@@ -909,7 +910,7 @@ namespace RandomAdatbazisGenerator
 
                     // StreamWriter throws if the directory does not exist. The catch then reports
                     // "Hibás adat!".
-                    StreamWriter ts = new StreamWriter(xd);
+                    ts = new StreamWriter(xd);
 
                     if (fejlecese.Checked == true)
                     {
@@ -982,6 +983,10 @@ namespace RandomAdatbazisGenerator
                 }
                 catch
                 {
+                    if (ts != null)
+                    {
+                        ts.Close();
+                    }
                     MessageBox.Show("Hibás adat!");
                     adatbazisletrehozasa.Show();
                 }

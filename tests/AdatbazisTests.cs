@@ -23,7 +23,7 @@ namespace RandomAdatbazisGenerator.Tests
             File.Delete("adatok/proba.txt");
             using (Urlap u = KetOszlop())
             {
-                u.Letrehozas("Default: ./adatok", 4, true, true);
+                u.Letrehozas("Default: ./adatok", "4", true, true);
 
                 string[] sorok = File.ReadAllLines("adatok/proba.txt");
                 Assert.Equal("Index;magyar;angol", sorok[0]);
@@ -50,12 +50,31 @@ namespace RandomAdatbazisGenerator.Tests
             string hely = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
             using (Urlap u = KetOszlop())
             {
-                u.Letrehozas(hely, 4, false, false);
+                u.Letrehozas(hely, "4", false, false);
 
                 Assert.False(Directory.Exists(hely));
                 Assert.Equal("Hibás adat!", u.Uzenetek.Last());
                 Assert.True(u.Vezerlo<Button>("adatbazisletrehozasa").Visible);
             }
+        }
+
+        [Fact]
+        public void After_a_row_count_that_is_not_a_number_the_same_file_can_be_written()
+        {
+            string hely = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+            using (Urlap u = KetOszlop())
+            {
+                u.Letrehozas(hely, "abc", true, false);
+                Assert.Equal("Hibás adat!", u.Uzenetek.Last());
+
+                u.Letrehozas(hely, "12", true, false);
+
+                Assert.Equal("Az adatbázis elkészült!", u.Uzenetek.Last());
+                string[] sorok = File.ReadAllLines(Path.Combine(hely, "proba.txt"));
+                Assert.Equal("magyar;angol", sorok[0]);
+                Assert.Equal(13, sorok.Length);
+            }
+            Directory.Delete(hely, true);
         }
     }
 }

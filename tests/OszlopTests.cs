@@ -14,7 +14,7 @@ namespace RandomAdatbazisGenerator.Tests
         static string[] Kiiras(Urlap u, int sorok, bool fejlec)
         {
             string hely = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
-            u.Letrehozas(hely, sorok, fejlec, false);
+            u.Letrehozas(hely, sorok.ToString(), fejlec, false);
             string[] sorai = File.ReadAllLines(Path.Combine(hely, "proba.txt"));
             Directory.Delete(hely, true);
             return sorai;

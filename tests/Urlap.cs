@@ -70,11 +70,11 @@ namespace RandomAdatbazisGenerator.Tests
         /// Fills the database inputs, with the name "proba" and the separator ";", and presses
         /// "Adatbázis létrehozása".
         /// </summary>
-        public void Letrehozas(string hely, int sorok, bool fejlec, bool index)
+        public void Letrehozas(string hely, string sorok, bool fejlec, bool index)
         {
             Vezerlo<TextBox>("adatbazisneve").Text = "proba";
             Vezerlo<TextBox>("tagolojel").Text = ";";
-            Vezerlo<TextBox>("adatbazishossza").Text = sorok.ToString();
+            Vezerlo<TextBox>("adatbazishossza").Text = sorok;
             Vezerlo<TextBox>("mentesihely").Text = hely;
             Vezerlo<CheckBox>("fejlecese").Checked = fejlec;
             Vezerlo<CheckBox>("indexeljene").Checked = index;

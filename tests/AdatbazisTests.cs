@@ -61,7 +61,7 @@ namespace RandomAdatbazisGenerator.Tests
         [Fact]
         public void After_a_row_count_that_is_not_a_number_the_same_file_can_be_written()
         {
-            string hely = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+            string hely = Urlap.UjMappa();
             using (Urlap u = KetOszlop())
             {
                 u.Letrehozas(hely, "abc", true, false);

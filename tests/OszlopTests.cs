@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -13,7 +12,7 @@ namespace RandomAdatbazisGenerator.Tests
         /// </summary>
         static string[] Kiiras(Urlap u, int sorok, bool fejlec)
         {
-            string hely = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+            string hely = Urlap.UjMappa();
             u.Letrehozas(hely, sorok.ToString(), fejlec, false);
             string[] sorai = File.ReadAllLines(Path.Combine(hely, "proba.txt"));
             Directory.Delete(hely, true);

@@ -51,6 +51,14 @@ namespace RandomAdatbazisGenerator.Tests
             return nevek.SelectMany(n => File.ReadAllLines("properties/" + n + ".txt")).ToArray();
         }
 
+        /// <summary>
+        /// Makes a new, empty folder under the temporary path and gives its full path.
+        /// </summary>
+        public static string UjMappa()
+        {
+            return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+        }
+
         public T Vezerlo<T>(string nev)
         {
             return (T)typeof(Form1).GetField(nev, Rejtett).GetValue(Form);

@@ -17,6 +17,7 @@ namespace RandomAdatbazisGenerator
         List<string> Hvez = new List<string>();
         List<string> Hszo = new List<string>();
         List<randdd> E = new List<randdd>();
+        Random rand = new Random();
 
         /// <summary>
         /// Reads every line of the file into a list. OpenOrCreate makes an empty file when it is
@@ -52,12 +53,10 @@ namespace RandomAdatbazisGenerator
         }
         /// <summary>
         /// Builds one cell value for a column type. Types not matched here return an empty string.
-        /// A new Random is created on each call and seeded from the clock.
+        /// All calls draw from the one Random of the form, seeded once from the clock.
         /// </summary>
         public string generate(string tipus, string szoveg1, string szoveg2, double szam1, double szam2)
         {
-            Random rand = new Random();
-
             // An empty list makes rand.Next(0) return 0, and indexing 0 throws. The caller's catch
             // turns that into the "Hibás adat!" message.
             if (tipus == "hnoikereszt")
@@ -241,7 +240,7 @@ namespace RandomAdatbazisGenerator
                 // The hour comes from [szam1, szam2), with the end hour excluded.
                 int ora = rand.Next((int)szam1, (int)szam2);
                 perc = rand.Next(0, 60);
-                return (ora.ToString() + ":" + perc.ToString()).ToString();
+                return (ora.ToString() + ":" + perc.ToString("00")).ToString();
             }
             if (tipus == "veletlenszoang")
             {
@@ -951,9 +950,6 @@ namespace RandomAdatbazisGenerator
                         for (int a = 0; a < E.Count; a++)
                         {
                             adatsor += generate(E[a].tipusa, E[a].szoveg1e, E[a].szoveg2e, E[a].szam1e, E[a].szam2e);
-                            // Spaces out the calls to generate, because each call seeds a new
-                            // Random from the clock.
-                            System.Threading.Thread.Sleep(1);
                             if (a < E.Count - 1)
                             {
                                 adatsor += tagolojel.Text;

@@ -1,14 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Threading;
 using Xunit;
 
 namespace RandomAdatbazisGenerator.Tests
 {
     /// <summary>
-    /// The rules of generate() that the rows rest on. Each call seeds a new Random from the clock,
-    /// so the draws are 1 ms apart, as in the program.
+    /// The rules of generate() that the rows rest on, drawn back to back as the program does.
     /// </summary>
     public class GeneralasTests
     {
@@ -24,10 +22,7 @@ namespace RandomAdatbazisGenerator.Tests
         static IEnumerable<string> Huzasok(string tipus, string szoveg1, string szoveg2, double szam1, double szam2)
         {
             for (int i = 0; i < 30; i++)
-            {
-                Thread.Sleep(1);
                 yield return Form.generate(tipus, szoveg1, szoveg2, szam1, szam2);
-            }
         }
 
         [Fact]
@@ -74,7 +69,7 @@ namespace RandomAdatbazisGenerator.Tests
             Assert.All(Huzasok("veletlenszambetu", "", "", 5, 0), e => Assert.Matches("^[A-Z0-9]{5}$", e));
             string[][] idok = Huzasok("veletlenido", "", "", 8, 10).Select(e => e.Split(':')).ToArray();
             Assert.All(idok, ido => Assert.InRange(int.Parse(ido[0]), 8, 9));
-            Assert.All(idok, ido => Assert.InRange(int.Parse(ido[1]), 0, 59));
+            Assert.All(idok, ido => Assert.Matches("^[0-5][0-9]$", ido[1]));
             Assert.Contains(idok, ido => int.Parse(ido[1]) > 5);
         }
     }

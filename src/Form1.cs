@@ -16,7 +16,7 @@ namespace RandomAdatbazisGenerator
         List<string> Hnker = new List<string>();
         List<string> Hvez = new List<string>();
         List<string> Hszo = new List<string>();
-        List<randdd> E = new List<randdd>();
+        List<Oszlop> E = new List<Oszlop>();
         Random rand = new Random();
 
         /// <summary>
@@ -306,13 +306,13 @@ namespace RandomAdatbazisGenerator
         }
         #endregion
 
-        #region randomdd
+        #region Oszlop
         /// <summary>
         /// Holds one column definition: its header name, its generator type, and the parameters
         /// passed to generate. Number types use szam1 and szam2, and pair types use szoveg1 and
         /// szoveg2.
         /// </summary>
-        private class randdd
+        private class Oszlop
         {
             private string tipus;
             private string nev;
@@ -321,7 +321,7 @@ namespace RandomAdatbazisGenerator
             private string szoveg1;
             private string szoveg2;
 
-            public randdd(string _nev, string _tipus, double _szam1, double _szam2, string _szoveg1, string _szoveg2)
+            public Oszlop(string _nev, string _tipus, double _szam1, double _szam2, string _szoveg1, string _szoveg2)
             {
                 nev = _nev;
                 tipus = _tipus;
@@ -402,87 +402,87 @@ namespace RandomAdatbazisGenerator
                     // and at most one column is added per click.
                     if (hnoikereszt.Checked == true)
                     {
-                        randdd ra = new randdd(adatsorneve.Text, "hnoikereszt", 0, 0, "", "");
+                        Oszlop ra = new Oszlop(adatsorneve.Text, "hnoikereszt", 0, 0, "", "");
                         E.Add(ra);
                         listBox1.Items.Add(adatsorneve.Text + "  --  Női keresztnév (Hun)");
                     }
                     if (hferfikereszt.Checked == true)
                     {
-                        randdd ra = new randdd(adatsorneve.Text, "hferfikereszt", 0, 0, "", "");
+                        Oszlop ra = new Oszlop(adatsorneve.Text, "hferfikereszt", 0, 0, "", "");
                         E.Add(ra);
                         listBox1.Items.Add(adatsorneve.Text + "  --  Férfi keresztnév (Hun)");
                     }
                     if (hnoiferfikereszt.Checked == true)
                     {
-                        randdd ra = new randdd(adatsorneve.Text, "hnoiferfikereszt", 0, 0, "", "");
+                        Oszlop ra = new Oszlop(adatsorneve.Text, "hnoiferfikereszt", 0, 0, "", "");
                         E.Add(ra);
                         listBox1.Items.Add(adatsorneve.Text + "  --  Női-Férfi keresztnév (Hun)");
                     }
                     if (hvezetek.Checked == true)
                     {
-                        randdd ra = new randdd(adatsorneve.Text, "hvezetek", 0, 0, "", "");
+                        Oszlop ra = new Oszlop(adatsorneve.Text, "hvezetek", 0, 0, "", "");
                         E.Add(ra);
                         listBox1.Items.Add(adatsorneve.Text + "  --  Vezetéknév (Hun)");
                     }
 
                     if (eferfikereszt.Checked == true)
                     {
-                        randdd ra = new randdd(adatsorneve.Text, "eferfikereszt", 0, 0, "", "");
+                        Oszlop ra = new Oszlop(adatsorneve.Text, "eferfikereszt", 0, 0, "", "");
                         E.Add(ra);
                         listBox1.Items.Add(adatsorneve.Text + "  --  Férfi keresztnév (Eng)");
                     }
                     if (enoikereszt.Checked == true)
                     {
-                        randdd ra = new randdd(adatsorneve.Text, "enoikereszt", 0, 0, "", "");
+                        Oszlop ra = new Oszlop(adatsorneve.Text, "enoikereszt", 0, 0, "", "");
                         E.Add(ra);
                         listBox1.Items.Add(adatsorneve.Text + "  --  Női keresztnév (Eng)");
                     }
                     if (enoiferfikereszt.Checked == true)
                     {
-                        randdd ra = new randdd(adatsorneve.Text, "enoiferfikereszt", 0, 0, "", "");
+                        Oszlop ra = new Oszlop(adatsorneve.Text, "enoiferfikereszt", 0, 0, "", "");
                         E.Add(ra);
                         listBox1.Items.Add(adatsorneve.Text + "  --  Női-Férfi keresztnév (Eng)");
                     }
                     if (evezetek.Checked == true)
                     {
-                        randdd ra = new randdd(adatsorneve.Text, "evezetek", 0, 0, "", "");
+                        Oszlop ra = new Oszlop(adatsorneve.Text, "evezetek", 0, 0, "", "");
                         E.Add(ra);
                         listBox1.Items.Add(adatsorneve.Text + "  --  Vezetéknév (Eng)");
                     }
 
                     if (hteljno.Checked == true)
                     {
-                        randdd ra = new randdd(adatsorneve.Text, "hteljno", 0, 0, "", "");
+                        Oszlop ra = new Oszlop(adatsorneve.Text, "hteljno", 0, 0, "", "");
                         E.Add(ra);
                         listBox1.Items.Add(adatsorneve.Text + "  --  Teljes Női név (Hun)");
                     }
                     if (hteljferf.Checked == true)
                     {
-                        randdd ra = new randdd(adatsorneve.Text, "hteljferf", 0, 0, "", "");
+                        Oszlop ra = new Oszlop(adatsorneve.Text, "hteljferf", 0, 0, "", "");
                         E.Add(ra);
                         listBox1.Items.Add(adatsorneve.Text + "  --  Teljes Férfi név (Hun)");
                     }
                     if (hteljnoferf.Checked == true)
                     {
-                        randdd ra = new randdd(adatsorneve.Text, "hteljnoferf", 0, 0, "", "");
+                        Oszlop ra = new Oszlop(adatsorneve.Text, "hteljnoferf", 0, 0, "", "");
                         E.Add(ra);
                         listBox1.Items.Add(adatsorneve.Text + "  --  Teljes Női-Férfi név (Hun)");
                     }
                     if (eteljno.Checked == true)
                     {
-                        randdd ra = new randdd(adatsorneve.Text, "eteljno", 0, 0, "", "");
+                        Oszlop ra = new Oszlop(adatsorneve.Text, "eteljno", 0, 0, "", "");
                         E.Add(ra);
                         listBox1.Items.Add(adatsorneve.Text + "  --  Teljes Női név (Eng)");
                     }
                     if (eteljferf.Checked == true)
                     {
-                        randdd ra = new randdd(adatsorneve.Text, "eteljferf", 0, 0, "", "");
+                        Oszlop ra = new Oszlop(adatsorneve.Text, "eteljferf", 0, 0, "", "");
                         E.Add(ra);
                         listBox1.Items.Add(adatsorneve.Text + "  --  Teljes Férfi név (Eng)");
                     }
                     if (eteljnoferf.Checked == true)
                     {
-                        randdd ra = new randdd(adatsorneve.Text, "eteljnoferf", 0, 0, "", "");
+                        Oszlop ra = new Oszlop(adatsorneve.Text, "eteljnoferf", 0, 0, "", "");
                         E.Add(ra);
                         listBox1.Items.Add(adatsorneve.Text + "  --  Teljes Női-Férfi név (Eng)");
                     }
@@ -492,7 +492,7 @@ namespace RandomAdatbazisGenerator
                         // rules out the empty entry at index 0, so both halves exist.
                         string alma = binarislista.SelectedItem.ToString();
                         var paros = alma.Split('/');
-                        randdd ra = new randdd(adatsorneve.Text, "binarislist", 0, 0, paros[0], paros[1]);
+                        Oszlop ra = new Oszlop(adatsorneve.Text, "binarislist", 0, 0, paros[0], paros[1]);
                         E.Add(ra);
                         listBox1.Items.Add(adatsorneve.Text + "  --  Bináris > " + binarislista.SelectedItem);
                     }
@@ -500,62 +500,62 @@ namespace RandomAdatbazisGenerator
                     {
                         // Custom pairs are stored under the same "binarislist" type as list pairs,
                         // so generate handles both the same way.
-                        randdd ra = new randdd(adatsorneve.Text, "binarislist", 0, 0, binariselso.Text, binarismasodik.Text);
+                        Oszlop ra = new Oszlop(adatsorneve.Text, "binarislist", 0, 0, binariselso.Text, binarismasodik.Text);
                         E.Add(ra);
                         listBox1.Items.Add(adatsorneve.Text + "  --  Bináris > " + binariselso.Text + "/" + binarismasodik.Text);
                     }
                     if (veletlenegesz.Checked == true)
                     {
-                        randdd ra = new randdd(adatsorneve.Text, "veletlenegesz", Convert.ToDouble(veletlenegmin.Text), Convert.ToDouble(veletlenegmax.Text), "", "");
+                        Oszlop ra = new Oszlop(adatsorneve.Text, "veletlenegesz", Convert.ToDouble(veletlenegmin.Text), Convert.ToDouble(veletlenegmax.Text), "", "");
                         E.Add(ra);
                         listBox1.Items.Add(adatsorneve.Text + "  --  Véletlenszám > " + veletlenegmin.Text + "/" + veletlenegmax.Text);
 
                     }
                     if (veletlentort.Checked == true)
                     {
-                        randdd ra = new randdd(adatsorneve.Text, "veletlentort", Convert.ToDouble(veletlentortmin.Text), Convert.ToDouble(veletlentortmax.Text), "", "");
+                        Oszlop ra = new Oszlop(adatsorneve.Text, "veletlentort", Convert.ToDouble(veletlentortmin.Text), Convert.ToDouble(veletlentortmax.Text), "", "");
                         E.Add(ra);
                         listBox1.Items.Add(adatsorneve.Text + "  --  Véletlenszám > " + veletlentortmin.Text + "/" + veletlentortmax.Text);
                     }
                     if (veletlenegeszszamok.Checked == true)
                     {
-                        randdd ra = new randdd(adatsorneve.Text, "veletlenegeszszamok", Convert.ToDouble(veletlenegeszhosszusag.Text), 0, "", "");
+                        Oszlop ra = new Oszlop(adatsorneve.Text, "veletlenegeszszamok", Convert.ToDouble(veletlenegeszhosszusag.Text), 0, "", "");
                         E.Add(ra);
                         listBox1.Items.Add(adatsorneve.Text + "  --  Véletlenszám > " + veletlenegeszhosszusag.Text + " db");
                     }
                     if (veletlenbetuk.Checked == true)
                     {
-                        randdd ra = new randdd(adatsorneve.Text, "veletlenbetuk", Convert.ToDouble(veletlenbetukhossz.Text), 0, "", "");
+                        Oszlop ra = new Oszlop(adatsorneve.Text, "veletlenbetuk", Convert.ToDouble(veletlenbetukhossz.Text), 0, "", "");
                         E.Add(ra);
                         listBox1.Items.Add(adatsorneve.Text + "  --  Véletlen betű > " + veletlenbetukhossz.Text + " db");
                     }
                     if (veletlenszambetu.Checked == true)
                     {
-                        randdd ra = new randdd(adatsorneve.Text, "veletlenszambetu", Convert.ToDouble(veletlenszambetuhossz.Text), 0, "", "");
+                        Oszlop ra = new Oszlop(adatsorneve.Text, "veletlenszambetu", Convert.ToDouble(veletlenszambetuhossz.Text), 0, "", "");
                         E.Add(ra);
                         listBox1.Items.Add(adatsorneve.Text + "  --  Véletlen Szám-Betű > " + veletlenszambetuhossz.Text + " db");
                     }
                     if (veletlenido.Checked == true)
                     {
-                        randdd ra = new randdd(adatsorneve.Text, "veletlenido", Convert.ToDouble(veletlenidokezd.Text), Convert.ToDouble(veletlenidovegz.Text), "", "");
+                        Oszlop ra = new Oszlop(adatsorneve.Text, "veletlenido", Convert.ToDouble(veletlenidokezd.Text), Convert.ToDouble(veletlenidovegz.Text), "", "");
                         E.Add(ra);
                         listBox1.Items.Add(adatsorneve.Text + "  --  Véletlen Időpont > " + veletlenidokezd.Text + " - " + veletlenidovegz.Text);
                     }
                     if (veletlenszoang.Checked == true)
                     {
-                        randdd ra = new randdd(adatsorneve.Text, "veletlenszoang", 0, 0, "", "");
+                        Oszlop ra = new Oszlop(adatsorneve.Text, "veletlenszoang", 0, 0, "", "");
                         E.Add(ra);
                         listBox1.Items.Add(adatsorneve.Text + "  --  Véletlen Szó (ENG)");
                     }
                     if (veletlenszomagy.Checked == true)
                     {
-                        randdd ra = new randdd(adatsorneve.Text, "veletlenszomagy", 0, 0, "", "");
+                        Oszlop ra = new Oszlop(adatsorneve.Text, "veletlenszomagy", 0, 0, "", "");
                         E.Add(ra);
                         listBox1.Items.Add(adatsorneve.Text + "  --  Véletlen Szó (Hun)");
                     }
                     if (veletlenszoangmagy.Checked == true)
                     {
-                        randdd ra = new randdd(adatsorneve.Text, "veletlenszoangmagy", 0, 0, "", "");
+                        Oszlop ra = new Oszlop(adatsorneve.Text, "veletlenszoangmagy", 0, 0, "", "");
                         E.Add(ra);
                         listBox1.Items.Add(adatsorneve.Text + "  --  Véletlen Szó (Hun - Eng)");
                     }

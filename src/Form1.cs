@@ -172,8 +172,7 @@ namespace RandomAdatbazisGenerator
                 // The upper bound of Random.Next is exclusive, so min 1 and max 6 give 1 to 5.
                 // Convert.ToInt32 rounds the stored doubles to the nearest even value. Next throws
                 // when min is greater than max.
-                int num = rand.Next(Convert.ToInt32(szam1), Convert.ToInt32(szam2));
-                return Convert.ToString(num);
+                return Convert.ToString(rand.Next(Convert.ToInt32(szam1), Convert.ToInt32(szam2)));
             }
             if (tipus == "veletlentort")
             {
@@ -402,161 +401,135 @@ namespace RandomAdatbazisGenerator
                     // and at most one column is added per click.
                     if (hnoikereszt.Checked == true)
                     {
-                        Oszlop ra = new Oszlop(adatsorneve.Text, "hnoikereszt", 0, 0, "", "");
-                        E.Add(ra);
+                        E.Add(new Oszlop(adatsorneve.Text, "hnoikereszt", 0, 0, "", ""));
                         listBox1.Items.Add(adatsorneve.Text + "  --  Női keresztnév (Hun)");
                     }
                     if (hferfikereszt.Checked == true)
                     {
-                        Oszlop ra = new Oszlop(adatsorneve.Text, "hferfikereszt", 0, 0, "", "");
-                        E.Add(ra);
+                        E.Add(new Oszlop(adatsorneve.Text, "hferfikereszt", 0, 0, "", ""));
                         listBox1.Items.Add(adatsorneve.Text + "  --  Férfi keresztnév (Hun)");
                     }
                     if (hnoiferfikereszt.Checked == true)
                     {
-                        Oszlop ra = new Oszlop(adatsorneve.Text, "hnoiferfikereszt", 0, 0, "", "");
-                        E.Add(ra);
+                        E.Add(new Oszlop(adatsorneve.Text, "hnoiferfikereszt", 0, 0, "", ""));
                         listBox1.Items.Add(adatsorneve.Text + "  --  Női-Férfi keresztnév (Hun)");
                     }
                     if (hvezetek.Checked == true)
                     {
-                        Oszlop ra = new Oszlop(adatsorneve.Text, "hvezetek", 0, 0, "", "");
-                        E.Add(ra);
+                        E.Add(new Oszlop(adatsorneve.Text, "hvezetek", 0, 0, "", ""));
                         listBox1.Items.Add(adatsorneve.Text + "  --  Vezetéknév (Hun)");
                     }
 
                     if (eferfikereszt.Checked == true)
                     {
-                        Oszlop ra = new Oszlop(adatsorneve.Text, "eferfikereszt", 0, 0, "", "");
-                        E.Add(ra);
+                        E.Add(new Oszlop(adatsorneve.Text, "eferfikereszt", 0, 0, "", ""));
                         listBox1.Items.Add(adatsorneve.Text + "  --  Férfi keresztnév (Eng)");
                     }
                     if (enoikereszt.Checked == true)
                     {
-                        Oszlop ra = new Oszlop(adatsorneve.Text, "enoikereszt", 0, 0, "", "");
-                        E.Add(ra);
+                        E.Add(new Oszlop(adatsorneve.Text, "enoikereszt", 0, 0, "", ""));
                         listBox1.Items.Add(adatsorneve.Text + "  --  Női keresztnév (Eng)");
                     }
                     if (enoiferfikereszt.Checked == true)
                     {
-                        Oszlop ra = new Oszlop(adatsorneve.Text, "enoiferfikereszt", 0, 0, "", "");
-                        E.Add(ra);
+                        E.Add(new Oszlop(adatsorneve.Text, "enoiferfikereszt", 0, 0, "", ""));
                         listBox1.Items.Add(adatsorneve.Text + "  --  Női-Férfi keresztnév (Eng)");
                     }
                     if (evezetek.Checked == true)
                     {
-                        Oszlop ra = new Oszlop(adatsorneve.Text, "evezetek", 0, 0, "", "");
-                        E.Add(ra);
+                        E.Add(new Oszlop(adatsorneve.Text, "evezetek", 0, 0, "", ""));
                         listBox1.Items.Add(adatsorneve.Text + "  --  Vezetéknév (Eng)");
                     }
 
                     if (hteljno.Checked == true)
                     {
-                        Oszlop ra = new Oszlop(adatsorneve.Text, "hteljno", 0, 0, "", "");
-                        E.Add(ra);
+                        E.Add(new Oszlop(adatsorneve.Text, "hteljno", 0, 0, "", ""));
                         listBox1.Items.Add(adatsorneve.Text + "  --  Teljes Női név (Hun)");
                     }
                     if (hteljferf.Checked == true)
                     {
-                        Oszlop ra = new Oszlop(adatsorneve.Text, "hteljferf", 0, 0, "", "");
-                        E.Add(ra);
+                        E.Add(new Oszlop(adatsorneve.Text, "hteljferf", 0, 0, "", ""));
                         listBox1.Items.Add(adatsorneve.Text + "  --  Teljes Férfi név (Hun)");
                     }
                     if (hteljnoferf.Checked == true)
                     {
-                        Oszlop ra = new Oszlop(adatsorneve.Text, "hteljnoferf", 0, 0, "", "");
-                        E.Add(ra);
+                        E.Add(new Oszlop(adatsorneve.Text, "hteljnoferf", 0, 0, "", ""));
                         listBox1.Items.Add(adatsorneve.Text + "  --  Teljes Női-Férfi név (Hun)");
                     }
                     if (eteljno.Checked == true)
                     {
-                        Oszlop ra = new Oszlop(adatsorneve.Text, "eteljno", 0, 0, "", "");
-                        E.Add(ra);
+                        E.Add(new Oszlop(adatsorneve.Text, "eteljno", 0, 0, "", ""));
                         listBox1.Items.Add(adatsorneve.Text + "  --  Teljes Női név (Eng)");
                     }
                     if (eteljferf.Checked == true)
                     {
-                        Oszlop ra = new Oszlop(adatsorneve.Text, "eteljferf", 0, 0, "", "");
-                        E.Add(ra);
+                        E.Add(new Oszlop(adatsorneve.Text, "eteljferf", 0, 0, "", ""));
                         listBox1.Items.Add(adatsorneve.Text + "  --  Teljes Férfi név (Eng)");
                     }
                     if (eteljnoferf.Checked == true)
                     {
-                        Oszlop ra = new Oszlop(adatsorneve.Text, "eteljnoferf", 0, 0, "", "");
-                        E.Add(ra);
+                        E.Add(new Oszlop(adatsorneve.Text, "eteljnoferf", 0, 0, "", ""));
                         listBox1.Items.Add(adatsorneve.Text + "  --  Teljes Női-Férfi név (Eng)");
                     }
                     if (binarislist.Checked == true)
                     {
                         // The entry is split on '/', so "1/-1" gives "1" and "-1". The check above
                         // rules out the empty entry at index 0, so both halves exist.
-                        string alma = binarislista.SelectedItem.ToString();
-                        var paros = alma.Split('/');
-                        Oszlop ra = new Oszlop(adatsorneve.Text, "binarislist", 0, 0, paros[0], paros[1]);
-                        E.Add(ra);
+                        var paros = binarislista.SelectedItem.ToString().Split('/');
+                        E.Add(new Oszlop(adatsorneve.Text, "binarislist", 0, 0, paros[0], paros[1]));
                         listBox1.Items.Add(adatsorneve.Text + "  --  Bináris > " + binarislista.SelectedItem);
                     }
                     if (binarisegyeni.Checked == true)
                     {
                         // Custom pairs are stored under the same "binarislist" type as list pairs,
                         // so generate handles both the same way.
-                        Oszlop ra = new Oszlop(adatsorneve.Text, "binarislist", 0, 0, binariselso.Text, binarismasodik.Text);
-                        E.Add(ra);
+                        E.Add(new Oszlop(adatsorneve.Text, "binarislist", 0, 0, binariselso.Text, binarismasodik.Text));
                         listBox1.Items.Add(adatsorneve.Text + "  --  Bináris > " + binariselso.Text + "/" + binarismasodik.Text);
                     }
                     if (veletlenegesz.Checked == true)
                     {
-                        Oszlop ra = new Oszlop(adatsorneve.Text, "veletlenegesz", Convert.ToDouble(veletlenegmin.Text), Convert.ToDouble(veletlenegmax.Text), "", "");
-                        E.Add(ra);
+                        E.Add(new Oszlop(adatsorneve.Text, "veletlenegesz", Convert.ToDouble(veletlenegmin.Text), Convert.ToDouble(veletlenegmax.Text), "", ""));
                         listBox1.Items.Add(adatsorneve.Text + "  --  Véletlenszám > " + veletlenegmin.Text + "/" + veletlenegmax.Text);
 
                     }
                     if (veletlentort.Checked == true)
                     {
-                        Oszlop ra = new Oszlop(adatsorneve.Text, "veletlentort", Convert.ToDouble(veletlentortmin.Text), Convert.ToDouble(veletlentortmax.Text), "", "");
-                        E.Add(ra);
+                        E.Add(new Oszlop(adatsorneve.Text, "veletlentort", Convert.ToDouble(veletlentortmin.Text), Convert.ToDouble(veletlentortmax.Text), "", ""));
                         listBox1.Items.Add(adatsorneve.Text + "  --  Véletlenszám > " + veletlentortmin.Text + "/" + veletlentortmax.Text);
                     }
                     if (veletlenegeszszamok.Checked == true)
                     {
-                        Oszlop ra = new Oszlop(adatsorneve.Text, "veletlenegeszszamok", Convert.ToDouble(veletlenegeszhosszusag.Text), 0, "", "");
-                        E.Add(ra);
+                        E.Add(new Oszlop(adatsorneve.Text, "veletlenegeszszamok", Convert.ToDouble(veletlenegeszhosszusag.Text), 0, "", ""));
                         listBox1.Items.Add(adatsorneve.Text + "  --  Véletlenszám > " + veletlenegeszhosszusag.Text + " db");
                     }
                     if (veletlenbetuk.Checked == true)
                     {
-                        Oszlop ra = new Oszlop(adatsorneve.Text, "veletlenbetuk", Convert.ToDouble(veletlenbetukhossz.Text), 0, "", "");
-                        E.Add(ra);
+                        E.Add(new Oszlop(adatsorneve.Text, "veletlenbetuk", Convert.ToDouble(veletlenbetukhossz.Text), 0, "", ""));
                         listBox1.Items.Add(adatsorneve.Text + "  --  Véletlen betű > " + veletlenbetukhossz.Text + " db");
                     }
                     if (veletlenszambetu.Checked == true)
                     {
-                        Oszlop ra = new Oszlop(adatsorneve.Text, "veletlenszambetu", Convert.ToDouble(veletlenszambetuhossz.Text), 0, "", "");
-                        E.Add(ra);
+                        E.Add(new Oszlop(adatsorneve.Text, "veletlenszambetu", Convert.ToDouble(veletlenszambetuhossz.Text), 0, "", ""));
                         listBox1.Items.Add(adatsorneve.Text + "  --  Véletlen Szám-Betű > " + veletlenszambetuhossz.Text + " db");
                     }
                     if (veletlenido.Checked == true)
                     {
-                        Oszlop ra = new Oszlop(adatsorneve.Text, "veletlenido", Convert.ToDouble(veletlenidokezd.Text), Convert.ToDouble(veletlenidovegz.Text), "", "");
-                        E.Add(ra);
+                        E.Add(new Oszlop(adatsorneve.Text, "veletlenido", Convert.ToDouble(veletlenidokezd.Text), Convert.ToDouble(veletlenidovegz.Text), "", ""));
                         listBox1.Items.Add(adatsorneve.Text + "  --  Véletlen Időpont > " + veletlenidokezd.Text + " - " + veletlenidovegz.Text);
                     }
                     if (veletlenszoang.Checked == true)
                     {
-                        Oszlop ra = new Oszlop(adatsorneve.Text, "veletlenszoang", 0, 0, "", "");
-                        E.Add(ra);
+                        E.Add(new Oszlop(adatsorneve.Text, "veletlenszoang", 0, 0, "", ""));
                         listBox1.Items.Add(adatsorneve.Text + "  --  Véletlen Szó (ENG)");
                     }
                     if (veletlenszomagy.Checked == true)
                     {
-                        Oszlop ra = new Oszlop(adatsorneve.Text, "veletlenszomagy", 0, 0, "", "");
-                        E.Add(ra);
+                        E.Add(new Oszlop(adatsorneve.Text, "veletlenszomagy", 0, 0, "", ""));
                         listBox1.Items.Add(adatsorneve.Text + "  --  Véletlen Szó (Hun)");
                     }
                     if (veletlenszoangmagy.Checked == true)
                     {
-                        Oszlop ra = new Oszlop(adatsorneve.Text, "veletlenszoangmagy", 0, 0, "", "");
-                        E.Add(ra);
+                        E.Add(new Oszlop(adatsorneve.Text, "veletlenszoangmagy", 0, 0, "", ""));
                         listBox1.Items.Add(adatsorneve.Text + "  --  Véletlen Szó (Hun - Eng)");
                     }
                     // reset runs only after a column was added without error. On failure the

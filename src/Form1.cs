@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.IO;
 using System.Windows.Forms;
 namespace RandomAdatbazisGenerator
@@ -60,7 +59,7 @@ namespace RandomAdatbazisGenerator
             // An empty list makes rand.Next(0) return 0, and indexing 0 throws. The caller's catch
             // turns that into the "Hibás adat!" message.
             if (tipus == "hnoikereszt")
-                return Hnker[rand.Next(Hnker.Count())];
+                return Hnker[rand.Next(Hnker.Count)];
             if (tipus == "hferfikereszt")
                 return Hfker[rand.Next(Hfker.Count)];
             if (tipus == "hnoiferfikereszt")
@@ -239,7 +238,7 @@ namespace RandomAdatbazisGenerator
                 // The hour comes from [szam1, szam2), with the end hour excluded.
                 int ora = rand.Next((int)szam1, (int)szam2);
                 perc = rand.Next(0, 60);
-                return (ora.ToString() + ":" + perc.ToString("00")).ToString();
+                return ora.ToString() + ":" + perc.ToString("00");
             }
             if (tipus == "veletlenszoang")
             {

@@ -22,18 +22,18 @@ namespace RandomAdatbazisGenerator
         /// Reads every line of the file into a list. OpenOrCreate makes an empty file when it is
         /// missing, so a missing list yields an empty list and no exception here.
         /// </summary>
-        private List<string> beolvaso(string mentesihely)
+        private List<string> beolvaso(string utvonal)
         {
-            List<string> Sort = new List<string>();
-            FileStream fs = new FileStream(mentesihely, FileMode.OpenOrCreate);
+            List<string> sorok = new List<string>();
+            FileStream fs = new FileStream(utvonal, FileMode.OpenOrCreate);
             StreamReader ts = new StreamReader(fs);
             while (ts.EndOfStream == false)
             {
-                Sort.Add(ts.ReadLine());
+                sorok.Add(ts.ReadLine());
             }
             ts.Close();
             fs.Close();
-            return Sort;
+            return sorok;
         }
         /// <summary>
         /// Appends the eight word lists from ./properties. The path is relative to the working
@@ -183,14 +183,14 @@ namespace RandomAdatbazisGenerator
             }
             if (tipus == "veletlenegeszszamok")
             {
-                string hossz = "";
+                string eredmeny = "";
                 // szam1 is the number of digits. A leading zero is possible, and a length of 0 or
                 // less gives an empty string.
                 for (int i = 0; i < szam1; i++)
                 {
-                    hossz += rand.Next(10).ToString();
+                    eredmeny += rand.Next(10).ToString();
                 }
-                return hossz;
+                return eredmeny;
             }
             if (tipus == "veletlenbetuk")
             {
@@ -201,12 +201,12 @@ namespace RandomAdatbazisGenerator
                 abc[15] = "P"; abc[16] = "Q"; abc[17] = "R"; abc[18] = "S"; abc[19] = "T";
                 abc[20] = "U"; abc[21] = "V"; abc[22] = "W"; abc[23] = "X"; abc[24] = "Y";
                 abc[25] = "Z";
-                string hossz = "";
+                string eredmeny = "";
                 for (int i = 0; i < szam1; i++)
                 {
-                    hossz += abc[rand.Next(26)];
+                    eredmeny += abc[rand.Next(26)];
                 }
-                return hossz;
+                return eredmeny;
             }
             if (tipus == "veletlenszambetu")
             {
@@ -217,20 +217,20 @@ namespace RandomAdatbazisGenerator
                 abc[15] = "P"; abc[16] = "Q"; abc[17] = "R"; abc[18] = "S"; abc[19] = "T";
                 abc[20] = "U"; abc[21] = "V"; abc[22] = "W"; abc[23] = "X"; abc[24] = "Y";
                 abc[25] = "Z";
-                string hossz = "";
+                string eredmeny = "";
                 for (int i = 0; i < szam1; i++)
                 {
                     // Each position is a letter or a digit with equal chance. A letter is then one
                     // of 26 and a digit one of 10.
                     if (rand.Next(2) == 1)
                     {
-                        hossz += abc[rand.Next(26)];
+                        eredmeny += abc[rand.Next(26)];
                     }
                     else
-                        hossz += rand.Next(10).ToString();
+                        eredmeny += rand.Next(10).ToString();
 
                 }
-                return hossz;
+                return eredmeny;
             }
             if (tipus == "veletlenido")
             {
@@ -864,24 +864,24 @@ namespace RandomAdatbazisGenerator
                     // The word lists are loaded only here, so generate depends on this call
                     // running before the row loop.
                     beolvasas();
-                    string xd = "";
+                    string utvonal = "";
 
                     // The box's initial text is treated as a sentinel that selects ./adatok. Any
                     // other text is used as the directory as typed.
                     if (mentesihely.Text == "Default: ./adatok")
                     {
-                        xd = "./adatok";
+                        utvonal = "./adatok";
                     }
                     else
                     {
-                        xd = mentesihely.Text;
+                        utvonal = mentesihely.Text;
                     }
 
-                    xd = xd + "/" + adatbazisneve.Text + ".txt";
+                    utvonal = utvonal + "/" + adatbazisneve.Text + ".txt";
 
                     // StreamWriter throws if the directory does not exist. The catch then reports
                     // "Hibás adat!".
-                    ts = new StreamWriter(xd);
+                    ts = new StreamWriter(utvonal);
 
                     if (fejlecese.Checked == true)
                     {

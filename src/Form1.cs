@@ -6,7 +6,7 @@ namespace RandomAdatbazisGenerator
 {
     public partial class Form1 : Form
     {
-        #region proba   
+        #region generalas
         List<string> Efker = new List<string>();
         List<string> Enker = new List<string>();
         List<string> Evez = new List<string>();
@@ -357,7 +357,7 @@ namespace RandomAdatbazisGenerator
         #endregion
 
 
-        #region noname
+        #region esemenyek
         public Form1()
         {
             InitializeComponent();
